@@ -3,6 +3,8 @@ using System;
 [global::System.Serializable]
 public partial class TextureFlip : global::UnityEngine.MonoBehaviour
 {
+    public float X;
+
     public TextureFlip() : base()
     {
     }
