@@ -5,10 +5,6 @@ public partial class TextureFlip : global::UnityEngine.MonoBehaviour
 {
     public float X;
 
-    public TextureFlip() : base()
-    {
-    }
-
     public virtual void Start()
     {
         // Caches the starting x scale so flips always set ±X rather than negating the current
